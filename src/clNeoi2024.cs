@@ -211,6 +211,13 @@ namespace sNeoi2024
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step01Itm07
+    {
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public class neoi2024Step01Itm08
     {
 
@@ -247,6 +254,22 @@ namespace sNeoi2024
         public string answerCode16 { get; set; }
 
         public string answerCode17 { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step02
+    {
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step03
+    {
+        public neoi2024Step03Itm01 itm01 { get; set; }
+        public neoi2024Step03Itm05 itm05 { get; set; }
     }
 
     [System.SerializableAttribute()]
@@ -308,6 +331,13 @@ namespace sNeoi2024
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step04
+    {
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public class neoi2024Step05
     {
         public neoi2024Step05Itm01 itm01 { get; set; }
@@ -321,6 +351,15 @@ namespace sNeoi2024
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step05Itm01
+    {
+        [System.Xml.Serialization.XmlElementAttribute("Kalliergeies")]
+        public neoi2024Step05Itm01Kalliergeies[] Kalliergeies { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public class neoi2024Step05Itm01Kalliergeies
     {
         public string aaCode { get; set; }
@@ -329,6 +368,17 @@ namespace sNeoi2024
         public string productsProductionCode { get; set; }
         public string popPgeTypeCode { get; set; }
         public bool isExcluded { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step05Itm02
+    {
+        [System.Xml.Serialization.XmlElementAttribute("Agroi")]
+        public neoi2024Step05Itm02Agroi[] Agroi { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute("Kalliergeies")]
+        public neoi2024Step05Itm02Kalliergeies[] Kalliergeies { get; set; }
     }
 
     [System.SerializableAttribute()]
@@ -384,6 +434,24 @@ namespace sNeoi2024
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step05Itm03
+    {
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step05Itm04
+    {
+        [System.Xml.Serialization.XmlElementAttribute("Stavloi")]
+        public neoi2024Step05Itm04Stavloi[] Stavloi { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute("Zoa")]
+        public neoi2024Step05Itm04Zoa[] Zoa { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public class neoi2024Step05Itm04Stavloi
     {
         public string aaCode { get; set; }
@@ -422,6 +490,24 @@ namespace sNeoi2024
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step05Itm05
+    {
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step05Itm06
+    {
+        [System.Xml.Serialization.XmlElementAttribute("Topothesia")]
+        public neoi2024Step05Itm06Topothesia[] Topothesia { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute("Melissokomia")]
+        public neoi2024Step05Itm06Melissokomia[] Melissokomia { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public class neoi2024Step05Itm06Topothesia
     {
         public string aaCode { get; set; }
@@ -455,6 +541,14 @@ namespace sNeoi2024
         public string popPgeTypeCode { get; set; }
 
         public bool isExcluded { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class neoi2024Step06
+    {
+        public neoi2024Step06Itm01 itm01 { get; set; }
     }
 
     [System.SerializableAttribute()]
